@@ -1,0 +1,10 @@
+namespace Platform.Services
+{
+    /// <summary>
+    /// Puts text on the system clipboard.
+    /// </summary>
+    public interface IClipboardService
+    {
+        void SetText(string text);
+    }
+}
