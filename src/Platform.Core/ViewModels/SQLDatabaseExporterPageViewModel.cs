@@ -137,20 +137,18 @@ namespace DORTAREL.WhisperUI.ViewModels
                 return;
             }
 
-            await RunBusyAsync(async () =>
-            {
-                try
+            await RunBusyAsync(
+                async () =>
                 {
                     using SqlConnection connection = await SqlServerService.OpenAsync(ConnectionString);
                     IsConnectionSuccessful = true;
                     SetConnectionStatus($"Connected to database '{connection.Database}' on {connection.DataSource}.", "Green");
-                }
-                catch (Exception e)
+                },
+                e =>
                 {
                     IsConnectionSuccessful = false;
                     SetConnectionStatus(e.Message, "Red");
-                }
-            });
+                });
         }
 
         [RelayCommand]
@@ -215,21 +213,16 @@ namespace DORTAREL.WhisperUI.ViewModels
         [RelayCommand]
         private async Task LoadTablesAsync()
         {
-            await RunBusyAsync(async () =>
-            {
-                try
+            await RunBusyAsync(
+                async () =>
                 {
                     AvailableTables.Clear();
                     foreach (string table in await SqlServerService.GetTablesAsync(ConnectionString))
                     {
                         AvailableTables.Add(table);
                     }
-                }
-                catch (Exception e)
-                {
-                    SetConnectionStatus(e.Message, "Red");
-                }
-            });
+                },
+                e => SetConnectionStatus(e.Message, "Red"));
         }
 
         [RelayCommand]
@@ -266,22 +259,15 @@ namespace DORTAREL.WhisperUI.ViewModels
             IsCopySuccess = false;
             await RunQueryAsync(int.MaxValue, table =>
             {
-                try
-                {
-                    clipboardService.SetText(Format(table));
-                    IsCopySuccess = true;
-                }
-                catch (Exception e)
-                {
-                    ShowMessage(e.Message);
-                }
+                clipboardService.SetText(Format(table));
+                IsCopySuccess = true;
                 return Task.CompletedTask;
             });
         }
 
         /// <summary>
         /// Runs the data source (the custom query as written, or the selected table) and hands its rows on;
-        /// a missing source or an error is shown in the row count text.
+        /// a missing source or an error, the query's or the rows' user's, is shown in the row count text.
         /// </summary>
         private async Task RunQueryAsync(int maxRows, Func<DataTable, Task> useRows)
         {
@@ -294,17 +280,9 @@ namespace DORTAREL.WhisperUI.ViewModels
                 return;
             }
 
-            await RunBusyAsync(async () =>
-            {
-                try
-                {
-                    await useRows(await SqlServerService.QueryAsync(ConnectionString, sql, maxRows));
-                }
-                catch (Exception e)
-                {
-                    ShowMessage(e.Message);
-                }
-            });
+            await RunBusyAsync(
+                async () => await useRows(await SqlServerService.QueryAsync(ConnectionString, sql, maxRows)),
+                e => ShowMessage(e.Message));
         }
 
         private string Format(DataTable table)
@@ -314,12 +292,19 @@ namespace DORTAREL.WhisperUI.ViewModels
                 : DataExportFormatter.ToCsv(table, Delimiters[DelimiterIndex], IncludeHeaders);
         }
 
-        private async Task RunBusyAsync(Func<Task> work)
+        /// <summary>
+        /// Runs a command's work with IsBusy set; a failure goes to onError.
+        /// </summary>
+        private async Task RunBusyAsync(Func<Task> work, Action<Exception> onError)
         {
             IsBusy = true;
             try
             {
                 await work();
+            }
+            catch (Exception e)
+            {
+                onError(e);
             }
             finally
             {
