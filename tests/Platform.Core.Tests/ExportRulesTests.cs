@@ -18,14 +18,14 @@ namespace Platform.Core.Tests
         }
 
         [Theory]
-        [InlineData(",", "A,\"B,C\"\r\n\"x,y\",p;q\r\n\"say \"\"hi\"\"\",\"two\r\nlines\"\r\n,tab\there\r\n")]
-        [InlineData("\t", "A\tB,C\r\nx,y\tp;q\r\n\"say \"\"hi\"\"\"\t\"two\r\nlines\"\r\n\t\"tab\there\"\r\n")]
+        [InlineData(",", "A,\"B,C\"\r\n\"x,y\",p;q\r\n\"say \"\"hi\"\"\",\"lf\nonly\"\r\n\"cr\ronly\",tab\there\r\n")]
+        [InlineData("\t", "A\tB,C\r\nx,y\tp;q\r\n\"say \"\"hi\"\"\"\t\"lf\nonly\"\r\n\"cr\ronly\"\t\"tab\there\"\r\n")]
         public void ToCsv_QuotesFieldsHoldingTheDelimiterQuotesOrLineBreaks(string delimiter, string expected)
         {
             DataTable table = Table(("A", typeof(string)), ("B,C", typeof(string)));
             table.Rows.Add("x,y", "p;q");
-            table.Rows.Add("say \"hi\"", "two\r\nlines");
-            table.Rows.Add(DBNull.Value, "tab\there");
+            table.Rows.Add("say \"hi\"", "lf\nonly");
+            table.Rows.Add("cr\ronly", "tab\there");
 
             Assert.Equal(expected, DataExportFormatter.ToCsv(table, delimiter, true));
         }
