@@ -31,12 +31,12 @@ namespace Platform.Core.Tests
         }
 
         [Fact]
-        public void ToCsv_WithoutHeaders_WritesRowsOnly()
+        public void ToCsv_WithoutHeaders_WritesRowsOnlyWithWholeDatesAndBytes()
         {
-            DataTable table = Table(("Id", typeof(long)), ("Price", typeof(double)));
-            table.Rows.Add(1L, 2.5);
+            DataTable table = Table(("Id", typeof(long)), ("Price", typeof(double)), ("At", typeof(DateTime)), ("Offset", typeof(DateTimeOffset)), ("Data", typeof(byte[])));
+            table.Rows.Add(1L, 2.5, new DateTime(2024, 1, 2, 3, 4, 5, 123), new DateTimeOffset(2024, 1, 2, 3, 4, 5, 678, TimeSpan.FromHours(2)), new byte[] { 1, 2, 255 });
 
-            Assert.Equal("1|2.5\r\n", DataExportFormatter.ToCsv(table, "|", false));
+            Assert.Equal("1|2.5|2024-01-02T03:04:05.1230000|2024-01-02T03:04:05.6780000+02:00|AQL/\r\n", DataExportFormatter.ToCsv(table, "|", false));
         }
 
         [Fact]

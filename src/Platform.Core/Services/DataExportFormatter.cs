@@ -15,7 +15,7 @@ namespace Platform.Services
     {
         /// <summary>
         /// CSV with CRLF line ends; a field holding the delimiter, a quote, CR or LF is quoted with its quotes doubled;
-        /// NULL is an empty field.
+        /// NULL is an empty field; dates are ISO 8601, binary values Base64.
         /// </summary>
         public static string ToCsv(DataTable table, string delimiter, bool includeHeaders)
         {
@@ -26,7 +26,12 @@ namespace Platform.Services
             }
             foreach (DataRow row in table.Rows)
             {
-                AppendLine(csv, row.ItemArray.Select(value => Convert.ToString(value, CultureInfo.InvariantCulture)), delimiter);
+                AppendLine(csv, row.ItemArray.Select(value => value switch
+                {
+                    DateTime or DateTimeOffset => ((IFormattable)value).ToString("o", CultureInfo.InvariantCulture),
+                    byte[] bytes => Convert.ToBase64String(bytes),
+                    _ => Convert.ToString(value, CultureInfo.InvariantCulture),
+                }), delimiter);
             }
             return csv.ToString();
         }
