@@ -151,7 +151,7 @@ CREATE VIEW dbo.RichCustomers AS SELECT Name FROM Customers WHERE Balance > 100;
         }
 
         [Fact]
-        public async Task Preview_Table_ShowsTheFirstHundredRowsWhileBusy()
+        public async Task Preview_TableOrJoinQuery_ShowsTheFirstHundredRowsWhileBusy()
         {
             SQLDatabaseExporterPageViewModel vm = CreateViewModel();
             List<bool> busy = new List<bool>();
@@ -173,6 +173,12 @@ CREATE VIEW dbo.RichCustomers AS SELECT Name FROM Customers WHERE Balance > 100;
             Assert.Equal(new[] { "N", "1" }, lines[..2]);
             Assert.Equal("100", lines[^1]);
             Assert.Equal(new[] { true, false }, busy);
+
+            vm.UseCustomQuery = true;
+            vm.CustomQuery = "SELECT c.Name, o.Name FROM dbo.Customers c JOIN dbo.Customers o ON o.Id = c.Id WHERE c.Id = 1";
+            await vm.PreviewDataCommand.ExecuteAsync(null);
+
+            Assert.Equal("Name,Column1\r\nAda,Ada\r\n", vm.PreviewText);
         }
 
         [Fact]

@@ -89,7 +89,8 @@ namespace Platform.Services
             DataTable table = new DataTable();
             for (int i = 0; i < reader.FieldCount; i++)
             {
-                table.Columns.Add(reader.GetName(i), reader.GetFieldType(i));
+                // A repeated name, as from a join, takes the table's default name.
+                table.Columns.Add(table.Columns.Contains(reader.GetName(i)) ? null : reader.GetName(i), reader.GetFieldType(i));
             }
             object[] values = new object[reader.FieldCount];
             while (table.Rows.Count < maxRows && await reader.ReadAsync())
