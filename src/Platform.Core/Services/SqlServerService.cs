@@ -98,6 +98,11 @@ namespace Platform.Services
                 reader.GetValues(values);
                 table.Rows.Add(values);
             }
+            if (table.Rows.Count == maxRows)
+            {
+                // Stops the server sending the rows left, which closing the reader would otherwise read to the end.
+                command.Cancel();
+            }
             return table;
         }
     }
