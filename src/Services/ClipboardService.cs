@@ -12,6 +12,8 @@ namespace Platform.Services
             DataPackage package = new DataPackage();
             package.SetText(text);
             Clipboard.SetContent(package);
+            // Keeps the text on the clipboard after the program closes.
+            Clipboard.Flush();
         }
     }
 }
