@@ -1,9 +1,6 @@
 using Platform.Services;
-using System.Net.NetworkInformation;
-using Windows.UI.Text;
 using Microsoft.UI.Xaml.Controls;
 using DORTAREL.WhisperUI.ViewModels;
-using Windows.Storage.Streams;
 using WhisperUI.Manager;
 
 namespace WhisperUI
